@@ -1,0 +1,5 @@
+CREATE TABLE RIAComments (
+    CommentID INTEGER PRIMARY KEY AUTOINCREMENT,
+    Comment TEXT NOT NULL,
+    CommentUpdateDate DATETIME NOT NULL
+);
