@@ -1,8 +1,8 @@
 using System;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Net;
+using RIADataGrid.Tests;
 using Xunit;
 
 namespace RIADataGrid.Web.Tests
@@ -22,7 +22,7 @@ namespace RIADataGrid.Web.Tests
             Directory.CreateDirectory(directory);
             AppDomain.CurrentDomain.SetData("DataDirectory", directory);
             database = Path.Combine(directory, "RIATasks.sdf");
-            Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RIATasks.sql")));
+            Sqlite.Execute(database, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RIATasks.sql")));
             // Comment order and date order both differ from ID order.
             Insert("Charlie comment that runs past twenty-five characters", new DateTime(2026, 1, 4));
             Insert("Echo", new DateTime(2026, 1, 2));
@@ -33,28 +33,9 @@ namespace RIADataGrid.Web.Tests
             Insert("Delta", new DateTime(2026, 1, 5));
         }
 
-        private void Execute(string sql, params object[] values)
-        {
-            using (DbConnection connection = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
-            {
-                connection.ConnectionString = "Data Source=" + database;
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    DbParameter parameter = command.CreateParameter();
-                    parameter.ParameterName = "@p" + i;
-                    parameter.Value = values[i];
-                    command.Parameters.Add(parameter);
-                }
-                command.ExecuteNonQuery();
-            }
-        }
-
         private void Insert(string comment, DateTime date)
         {
-            Execute("INSERT INTO RIAComments (Comment, CommentUpdateDate) VALUES (@p0, @p1)", comment, date);
+            Sqlite.Execute(database, "INSERT INTO RIAComments (Comment, CommentUpdateDate) VALUES (@p0, @p1)", comment, date);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System;
-using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -27,21 +26,7 @@ namespace RIADataGrid.Tests
 
         private static void Execute(string sql, params object[] values)
         {
-            using (DbConnection connection = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
-            {
-                connection.ConnectionString = "Data Source=" + Database;
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    DbParameter parameter = command.CreateParameter();
-                    parameter.ParameterName = "@p" + i;
-                    parameter.Value = values[i];
-                    command.Parameters.Add(parameter);
-                }
-                command.ExecuteNonQuery();
-            }
+            Sqlite.Execute(Database, sql, values);
         }
 
         /// <summary>Replies arrive on another thread.</summary>
