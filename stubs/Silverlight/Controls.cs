@@ -57,14 +57,8 @@ namespace System.Windows
     public struct GridLength
     {
         public GridLength(double value, GridUnitType type)
-            : this()
         {
-            Value = value;
-            GridUnitType = type;
         }
-
-        public double Value { get; private set; }
-        public GridUnitType GridUnitType { get; private set; }
     }
 
     public class RoutedEventArgs : EventArgs

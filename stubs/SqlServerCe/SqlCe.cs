@@ -40,15 +40,6 @@ namespace System.Data.SqlServerCe
         internal readonly DbConnection Inner = SqlCeProviderFactory.Sqlite.CreateConnection();
         private string connectionString;
 
-        public SqlCeConnection()
-        {
-        }
-
-        public SqlCeConnection(string connectionString)
-        {
-            ConnectionString = connectionString;
-        }
-
         public override string ConnectionString
         {
             get { return connectionString; }
