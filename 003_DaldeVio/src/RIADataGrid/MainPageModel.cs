@@ -251,12 +251,11 @@ namespace RIADataGrid
             //Get all the comments
             EventHandler<GetRIACommentsCompletedEventArgs> handler = delegate(object Sender, GetRIACommentsCompletedEventArgs EventArgs)
             {
+                // The rows are cleared on error too, so no other page's rows stay under CurrentPage.
+                colRIAComments.Clear();
+
                 if (EventArgs.Error == null)
                 {
-                    // Rows are replaced only on success. On error the previous rows stay, even
-                    // though CurrentPage has already moved.
-                    colRIAComments.Clear();
-
                     foreach (var objRIAComment in EventArgs.Result)
                     {
                         //Changing Display Value in the Model
@@ -266,6 +265,11 @@ namespace RIADataGrid
                         temp.objMainPageModel = this;
                         colRIAComments.Add(temp);
                     }
+                }
+                else
+                {
+                    this.Errors = new ObservableCollection<string> { EventArgs.Error.Message };
+                    this.MessageVisibility = Visibility.Visible;
                 }
             };
 
@@ -315,6 +319,12 @@ namespace RIADataGrid
                     // "Errors", and the message shows only when that list has entries.
                     this.Errors = EventArgs.Result.Errors;
                     this.MessageVisibility = this.Errors.Count > 0 ? Visibility.Visible : Visibility.Collapsed;
+                }
+                else
+                {
+                    // A failed call shows its error, so the save is not taken for done.
+                    this.Errors = new ObservableCollection<string> { EventArgs.Error.Message };
+                    this.MessageVisibility = Visibility.Visible;
                 }
             };
 

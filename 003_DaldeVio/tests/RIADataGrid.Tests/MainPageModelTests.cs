@@ -131,6 +131,26 @@ namespace RIADataGrid.Tests
         }
 
         [Fact]
+        public void UpdateRIACommentThatTheServiceFailsShowsTheError()
+        {
+            MainPageModel model = Loaded();
+            RIACommentsCollectionWrapper row = model.colRIAComments[1];
+            // The site's query then fails, and its fault is the reply.
+            Execute("ALTER TABLE RIAComments RENAME TO RIACommentsAway");
+            try
+            {
+                model.UpdateRIACommentCommand.Execute(row);
+                Until(() => model.MessageVisibility == Visibility.Visible);
+            }
+            finally
+            {
+                Execute("ALTER TABLE RIACommentsAway RENAME TO RIAComments");
+            }
+
+            Assert.Contains("RIAComments", Assert.Single(model.Errors));
+        }
+
+        [Fact]
         public void DelegateCommandRaisesCanExecuteChangedOnlyWhenTheAnswerChanges()
         {
             bool answer = false;
