@@ -74,10 +74,10 @@ namespace RIADataGrid.Web
 
             // Pages start at 1: page 1 skips 0 rows, and page 3 skips 10 and returns rows 11 to
             // 15.
-            int skipCustomers = ((intPage * 5) - 5);
+            int skipComments = ((intPage * 5) - 5);
 
             // Ordering is applied first, so each page is a slice of the sorted rows.
-            RIACommentsQuery = RIACommentsQuery.Skip(skipCustomers).Take(5);
+            RIACommentsQuery = RIACommentsQuery.Skip(skipComments).Take(5);
 
             RIAComment objRIAComment;
 
