@@ -104,11 +104,9 @@ namespace RIADataGrid.Web
             RIATasksDBDataContext RIATasksDB = new RIATasksDBDataContext();
 
             // Null when no row has this ID.
-            RIAComment objRIAComments = (from RIAComments in RIATasksDB.RIAComments
+            return (from RIAComments in RIATasksDB.RIAComments
                                  where RIAComments.CommentID == RIACommentID
                                  select RIAComments).FirstOrDefault();
-
-            return objRIAComments;
         }
 
         /// <summary>
