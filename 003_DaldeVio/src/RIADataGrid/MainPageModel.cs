@@ -259,11 +259,11 @@ namespace RIADataGrid
                     foreach (var objRIAComment in EventArgs.Result)
                     {
                         //Changing Display Value in the Model
-                        RIACommentsCollectionWrapper temp = new RIACommentsCollectionWrapper();
-                        temp.objRIAComment = objRIAComment;
+                        RIACommentsCollectionWrapper objRIACommentsCollectionWrapper = new RIACommentsCollectionWrapper();
+                        objRIACommentsCollectionWrapper.objRIAComment = objRIAComment;
                         // Each wrapper gets a back reference to this model.
-                        temp.objMainPageModel = this;
-                        colRIAComments.Add(temp);
+                        objRIACommentsCollectionWrapper.objMainPageModel = this;
+                        colRIAComments.Add(objRIACommentsCollectionWrapper);
                     }
                 }
                 else
