@@ -185,7 +185,7 @@ namespace RIADataGrid
             }
         }
 
-        //Connected to paging UI, also needed for data refreship
+        //Connected to paging UI, also needed for data refresh
         private int _CurrentPage = 1;
         public int CurrentPage
         {
