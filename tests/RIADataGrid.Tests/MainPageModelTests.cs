@@ -13,7 +13,7 @@ namespace RIADataGrid.Tests
     /// </summary>
     public class MainPageModelTests
     {
-        private static readonly string Database = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../../001_RIADataGridWeb/src/App_Data/RIATasks.sdf"));
+        private static readonly string Database = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/RIADataGrid.Web/App_Data/RIATasks.sdf"));
 
         public MainPageModelTests()
         {
